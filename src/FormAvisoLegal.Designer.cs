@@ -1,6 +1,6 @@
 namespace SharedResources
 {
-    public class FormAvisoLegal : System.Windows.Forms.Form
+    public partial class FormAvisoLegal : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button btnOk;

@@ -1,7 +1,7 @@
 namespace SharedResources
 {
 
-    public class FormAvisoLegalPluginMode : System.Windows.Forms.Form
+    public partial class FormAvisoLegalPluginMode : System.Windows.Forms.Form
     {
 
         private System.ComponentModel.IContainer components = null;
