@@ -41,7 +41,7 @@ namespace Turing
             ClientSize = new Size(760, 520);
             StartPosition = FormStartPosition.CenterScreen;
             textBoxLaudo = new TextBox { Name = "textBoxLaudo", Multiline = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill, AcceptsReturn = true, AcceptsTab = true };
-            menuPrincipal = new MenuStrip { Name = "menuPrincipal" };
+            menuPrincipal = new MenuStrip { Name = "menuPrincipal", LayoutStyle = ToolStripLayoutStyle.Flow };
             menuPrincipal.Items.Add("Identificação do paciente", null, (s, e) => IdentificaPaciente());
             menuPrincipal.Items.Add("Atualizações", null, (s, e) => MostraAtualizacoes());
             menuPrincipal.Items.Add("Assistente de configurações GC", null, (s, e) => { using (var form = new FormAssistenteDeConfiguracoesGC()) form.ShowDialog(this); });
