@@ -12,6 +12,9 @@ using DevExpress.XtraEditors;
 using NLog;
 using System.IO;
 using System.Text;
+using System.Linq;
+using System.Reflection;
+using Turing;
 
 namespace SharedResources
 {
@@ -60,6 +63,217 @@ namespace SharedResources
         private System.Windows.Forms.TextBox textBoxInput;
         private System.Windows.Forms.Button buttonOk;
         private System.Windows.Forms.Button buttonCancel;
+
+        private static readonly Logger logger = LogManager.GetCurrentClassLogger();
+        /// <summary>The settings as they were when the form opened (or were last kept), for Cancel.</summary>
+        private Dictionary<PropertyInfo, object> configuracoesGuardadas;
+
+        public FormDicomExport()
+        {
+            InitializeComponent();
+        }
+
+        private void FormDicomExport_Load(object sender, EventArgs e)
+        {
+            GuardaConfiguracoes();
+            updatingDevExpressControls = true;
+            textEditLocal1.EditValue = ConfigDicom.AETituloLocal;
+            textEditLocal2.EditValue = ConfigDicom.HostLocal;
+            textEditLocal3.EditValue = ConfigDicom.PortaLocal;
+            textEditRemote1.EditValue = ConfigDicom.AETituloRemoto;
+            textEditRemote2.EditValue = ConfigDicom.HostRemoto;
+            textEditRemote3.EditValue = ConfigDicom.PortaRemota;
+            textBoxFolder.Text = ConfigDicom.Pasta;
+            radioButtonFolder.Checked = ConfigDicom.Destino == DestinoDicom.Pasta.ToString();
+            radioButtonServer.Checked = !radioButtonFolder.Checked;
+            updatingDevExpressControls = false;
+            AtualizaDestino();
+            textBoxInput.Text = TextoDoLaudo;
+            groupBoxActions.Visible = labelInput.Visible = textBoxInput.Visible = !ApenasConfiguracao;
+        }
+
+        private void FormDicomExport_Shown(object sender, EventArgs e)
+        {
+            if (ApenasConfiguracao)
+                textEditRemote1.Focus();
+            else
+                buttonAction.Focus();
+        }
+
+        private void FormDicomExport_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            ApagaImagemGerada();
+            if (DialogResult != DialogResult.OK)
+                foreach (var configuracao in configuracoesGuardadas)
+                    configuracao.Key.SetValue(null, configuracao.Value);
+        }
+
+        /// <summary>Deletes the temporary file that the last server export sent, if there is one.</summary>
+        private static void ApagaImagemGerada()
+        {
+            if (gerouImagem)
+                File.Delete(CaminhoDaImagem);
+            gerouImagem = false;
+        }
+
+        private void GuardaConfiguracoes()
+        {
+            configuracoesGuardadas = typeof(ConfigDicom).GetProperties(BindingFlags.Public | BindingFlags.Static).ToDictionary(p => p, p => p.GetValue(null));
+        }
+
+        private void textEditLocal1_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!updatingDevExpressControls) ConfigDicom.AETituloLocal = textEditLocal1.Text;
+        }
+
+        private void textEditLocal2_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!updatingDevExpressControls) ConfigDicom.HostLocal = textEditLocal2.Text;
+        }
+
+        private void textEditLocal3_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!updatingDevExpressControls) ConfigDicom.PortaLocal = textEditLocal3.Text;
+        }
+
+        private void textEditRemote1_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!updatingDevExpressControls) ConfigDicom.AETituloRemoto = textEditRemote1.Text;
+        }
+
+        private void textEditRemote2_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!updatingDevExpressControls) ConfigDicom.HostRemoto = textEditRemote2.Text;
+        }
+
+        private void textEditRemote3_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!updatingDevExpressControls) ConfigDicom.PortaRemota = textEditRemote3.Text;
+        }
+
+        private void radioButtonServer_CheckedChanged(object sender, EventArgs e)
+        {
+            AtualizaDestino();
+        }
+
+        private void radioButtonFolder_CheckedChanged(object sender, EventArgs e)
+        {
+            AtualizaDestino();
+        }
+
+        /// <summary>Enables the server's editors or the folder's controls, and keeps the choice.</summary>
+        private void AtualizaDestino()
+        {
+            if (updatingDevExpressControls)
+                return;
+            bool pasta = radioButtonFolder.Checked;
+            ConfigDicom.Destino = (pasta ? DestinoDicom.Pasta : DestinoDicom.Servidor).ToString();
+            tabControlLocal.Enabled = tabControlRemote.Enabled = !pasta;
+            labelFolder.Enabled = textBoxFolder.Enabled = linkLabelFolder.Enabled = pasta;
+        }
+
+        private void textBoxInput_TextChanged(object sender, EventArgs e)
+        {
+            TextoDoLaudo = textBoxInput.Text;
+        }
+
+        private void linkLabelFolder_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            folderBrowserDialog.SelectedPath = ConfigDicom.Pasta;
+            if (folderBrowserDialog.ShowDialog(this) != DialogResult.OK)
+                return;
+            textBoxFolder.Text = ConfigDicom.Pasta = folderBrowserDialog.SelectedPath;
+        }
+
+        /// <summary>Keeps the settings now (writes the configuration file) without closing.</summary>
+        private void buttonSettings_Click(object sender, EventArgs e)
+        {
+            FormPrincipal.GravaConfiguracoesXML();
+            GuardaConfiguracoes();
+        }
+
+        private void buttonOk_Click(object sender, EventArgs e)
+        {
+            FormPrincipal.GravaConfiguracoesXML();
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        /// <summary>
+        /// Exports the report as a Basic Text SR: a file "SOP Instance UID.dcm" in the folder, or a
+        /// C-STORE to the remote node of such a file written to the temporary folder (removed at the
+        /// next export or on closing). Tells the user whether it worked.
+        /// </summary>
+        private void buttonAction_Click(object sender, EventArgs e)
+        {
+            bool pasta = radioButtonFolder.Checked;
+            if (string.IsNullOrWhiteSpace(TextoDoLaudo))
+            {
+                MessageBox.Show(this, "O laudo está vazio; nada foi exportado.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (pasta && string.IsNullOrWhiteSpace(ConfigDicom.Pasta))
+            {
+                MessageBox.Show(this, "Escolha a pasta de destino.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            var principal = Owner as FormPrincipal;
+            if (principal == null || string.IsNullOrWhiteSpace(principal.IdentificadorDoPaciente) && !principal.IdentificaPaciente())
+                return;
+            try
+            {
+                var dataset = CreateDicomSRDataset(TextoDoLaudo, TurSupportClass.GenerateUID(), principal.IdentificadorDoPaciente);
+                if (dataset == null)
+                    throw new InvalidOperationException("O documento DICOM SR não pôde ser montado.");
+                var nomeDoArquivo = dataset.GetString(DicomTag.SOPInstanceUID) + ".dcm";
+                if (pasta)
+                {
+                    new DicomFile(dataset).Save(Path.Combine(ConfigDicom.Pasta, nomeDoArquivo));
+                    MessageBox.Show(this, "Laudo gravado em " + Path.Combine(ConfigDicom.Pasta, nomeDoArquivo) + ".", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                ApagaImagemGerada();
+                CaminhoDaImagem = Path.Combine(Path.GetTempPath(), nomeDoArquivo);
+                new DicomFile(dataset).Save(CaminhoDaImagem);
+                gerouImagem = true;
+                var cliente = new DicomClient();
+                cliente.AddRequest(new DicomCStoreRequest(CaminhoDaImagem));
+                cliente.Send(ConfigDicom.HostRemoto, int.Parse(ConfigDicom.PortaRemota), ConfigDicom.AETituloLocal, ConfigDicom.AETituloRemoto);
+                MessageBox.Show(this, "Laudo enviado a " + ConfigDicom.AETituloRemoto + " (" + ConfigDicom.HostRemoto + ":" + ConfigDicom.PortaRemota + ").", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                logger.Error(ex, "Falha na exportação DICOM do laudo ({0})", pasta ? ConfigDicom.Pasta : ConfigDicom.HostRemoto + ":" + ConfigDicom.PortaRemota);
+                MessageBox.Show(this, "A exportação falhou: " + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private static DicomDataset CreateCodeSequenceItem(string value, string scheme, string meaning)
+        {
+            return new DicomDataset()
+                .Add(DicomTag.CodeValue, value)
+                .Add(DicomTag.CodingSchemeDesignator, scheme)
+                .Add(DicomTag.CodeMeaning, meaning);
+        }
+
+        private static DicomDataset CreateTemplateSequenceItem(string templateIdentifier, string mappingResource)
+        {
+            return new DicomDataset()
+                .Add(DicomTag.MappingResource, mappingResource)
+                .Add(DicomTag.TemplateIdentifier, templateIdentifier);
+        }
+
+        /// <summary>The language's code item (RFC5646 code, e.g. "pt" / "Portuguese").</summary>
+        private static DicomDataset CreateLanguageCodeItem(string value, string scheme, string meaning)
+        {
+            return CreateCodeSequenceItem(value, scheme, meaning);
+        }
 
         /// <summary>
         /// Builds a Basic Text SR dataset for one report. The root is a CONTAINER with two

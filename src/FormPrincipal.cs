@@ -21,7 +21,7 @@ namespace Turing
         public static string CaminhoDasConfiguracoes = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configuracoes.xml");
 
         /// <summary>Every type whose public static string properties are stored settings.</summary>
-        private static readonly Type[] TiposComConfiguracoes = { typeof(FormPrincipal) };
+        private static readonly Type[] TiposComConfiguracoes = { typeof(FormPrincipal), typeof(ConfigDicom) };
 
         private readonly TextBox textBoxLaudo;
         private readonly MenuStrip menuPrincipal;
@@ -44,6 +44,8 @@ namespace Turing
             menuPrincipal = new MenuStrip { Name = "menuPrincipal" };
             menuPrincipal.Items.Add("Identificação do paciente", null, (s, e) => IdentificaPaciente());
             menuPrincipal.Items.Add("Atualizações", null, (s, e) => MostraAtualizacoes());
+            menuPrincipal.Items.Add("Exportar DICOM", null, (s, e) => { FormDicomExport.TextoDoLaudo = Laudo; FormDicomExport.ApenasConfiguracao = false; using (var form = new FormDicomExport()) form.ShowDialog(this); });
+            menuPrincipal.Items.Add("Configurar DICOM", null, (s, e) => { FormDicomExport.ApenasConfiguracao = true; using (var form = new FormDicomExport()) form.ShowDialog(this); });
             Controls.Add(textBoxLaudo);
             Controls.Add(menuPrincipal);
             MainMenuStrip = menuPrincipal;

@@ -25,12 +25,24 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
     }
+
+    /// <summary>When an editor shows its (unset here) null-value prompt.</summary>
+    [Flags]
+    public enum ShowNullValuePromptOptions
+    {
+        Default = 0,
+        NullValue = 1,
+        EmptyValue = 2,
+        EditorFocused = 4
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemTextEdit : ISupportInitialize
     {
+        public ShowNullValuePromptOptions ShowNullValuePrompt { get; set; }
+
         public void BeginInit() { }
         public void EndInit() { }
     }
