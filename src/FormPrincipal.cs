@@ -21,7 +21,7 @@ namespace Turing
         public static string CaminhoDasConfiguracoes = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Configuracoes.xml");
 
         /// <summary>Every type whose public static string properties are stored settings.</summary>
-        private static readonly Type[] TiposComConfiguracoes = { typeof(FormPrincipal), typeof(ConfigPastas), typeof(ConfigBiometrias), typeof(FormAssistenteDeConfiguracoesGC), typeof(FormColposcopia) };
+        private static readonly Type[] TiposComConfiguracoes = { typeof(FormPrincipal), typeof(ConfigPastas), typeof(ConfigBiometrias), typeof(FormAssistenteDeConfiguracoesGC), typeof(FormColposcopia), typeof(ConfigDicom) };
 
         private readonly TextBox textBoxLaudo;
         private readonly MenuStrip menuPrincipal;
@@ -47,6 +47,8 @@ namespace Turing
             menuPrincipal.Items.Add("Assistente de configurações GC", null, (s, e) => { using (var form = new FormAssistenteDeConfiguracoesGC()) form.ShowDialog(this); });
             menuPrincipal.Items.Add("Configurações gerais", null, (s, e) => { using (var form = new FormConfigGerais()) form.ShowDialog(this); });
             menuPrincipal.Items.Add("Colposcopia", null, (s, e) => { using (var form = new FormColposcopia()) form.ShowDialog(this); });
+            menuPrincipal.Items.Add("Exportar DICOM", null, (s, e) => { FormDicomExport.TextoDoLaudo = Laudo; FormDicomExport.ApenasConfiguracao = false; using (var form = new FormDicomExport()) form.ShowDialog(this); });
+            menuPrincipal.Items.Add("Configurar DICOM", null, (s, e) => { FormDicomExport.ApenasConfiguracao = true; using (var form = new FormDicomExport()) form.ShowDialog(this); });
             Controls.Add(textBoxLaudo);
             Controls.Add(menuPrincipal);
             MainMenuStrip = menuPrincipal;
