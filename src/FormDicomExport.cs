@@ -294,7 +294,7 @@ namespace SharedResources
                 string SeriesInstanceUID = TurSupportClass.GenerateUID();
                 var ds = new DicomDataset();
 
-                ds.Add(DicomTag.SpecificCharacterSet, "");
+                ds.Add(DicomTag.SpecificCharacterSet, "ISO_IR 192");
                 ds.Add(DicomTag.InstanceCreationDate, $"{DateTime.Now:yyyyMMdd}");
                 ds.Add(DicomTag.InstanceCreationTime, $"{DateTime.Now:HHmmss}");
                 ds.Add(DicomTag.SOPClassUID, DicomUID.BasicTextSRStorage);

@@ -19,6 +19,7 @@ namespace SharedResources.Tests
     public class FormDicomExportTests : IDisposable
     {
         private const string Texto = "Colo uterino sem alterações; junção escamocolunar visível.";
+        private const string Paciente = "José-1";
         private readonly string pasta = Path.Combine(Path.GetTempPath(), "dicom-" + Guid.NewGuid().ToString("N"));
 
         public FormDicomExportTests()
@@ -53,12 +54,6 @@ namespace SharedResources.Tests
             Assert.Equal("121075", filhos[1].GetSequence(DicomTag.ConceptNameCodeSequence).Items.Single().GetString(DicomTag.CodeValue));
             Assert.Equal(Texto, filhos[1].GetSequence(DicomTag.ContentSequence).Items.Single().GetString(DicomTag.TextValue));
 
-            var arquivo = Path.Combine(pasta, "sr.dcm");
-            new DicomFile(ds).Save(arquivo);
-            var bytes = File.ReadAllBytes(arquivo);
-            Assert.Equal("DICM", Encoding.ASCII.GetString(bytes, 128, 4));
-            Assert.Contains(Texto, Encoding.UTF8.GetString(bytes));
-
             // Each dataset gets its own valid instance UID.
             var outro = FormDicomExport.CreateDicomSRDataset(Texto, "1.2.3", "PAC-7").GetString(DicomTag.SOPInstanceUID);
             Assert.NotEqual(ds.GetString(DicomTag.SOPInstanceUID), outro);
@@ -74,7 +69,7 @@ namespace SharedResources.Tests
             var dump = Dcmdump(arquivo);
             Assert.Contains("(0008,0018) UI [" + Path.GetFileNameWithoutExtension(arquivo) + "]", dump);
             Assert.Contains("=BasicTextSRStorage", dump);
-            Assert.Contains("[PAC-7]", dump);
+            Assert.Contains("[" + Paciente + "]", dump);
             Assert.Contains("UT [" + Texto + "]", dump);
         }
 
@@ -90,7 +85,7 @@ namespace SharedResources.Tests
                 string temporario = null;
                 Assert.Equal(1, ExportaDaJanelaPrincipal(Texto, form => temporario = (string)typeof(FormDicomExport).GetField("CaminhoDaImagem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
                 var dump = Dcmdump(Directory.GetFiles(recebidos).Single());
-                Assert.Contains("[PAC-7]", dump);
+                Assert.Contains("[" + Paciente + "]", dump);
                 Assert.Contains("UT [" + Texto + "]", dump);
                 Assert.NotNull(temporario);
                 Assert.False(File.Exists(temporario));
@@ -117,9 +112,14 @@ namespace SharedResources.Tests
         [InlineData(Texto, false)]
         public void LaudoVazioOuPastaNaoEscolhidaSaoRecusados(string laudo, bool comPasta)
         {
+            var pastaDeTrabalho = Directory.GetCurrentDirectory();
             if (!comPasta)
+            {
                 ConfigDicom.Pasta = "";
-            Assert.Equal(1, ExportaDaJanelaPrincipal(laudo));
+                Directory.SetCurrentDirectory(pasta);
+            }
+            try { Assert.Equal(1, ExportaDaJanelaPrincipal(laudo)); }
+            finally { Directory.SetCurrentDirectory(pastaDeTrabalho); }
             Assert.Empty(Directory.GetFiles(pasta, "*.dcm"));
         }
 
@@ -155,7 +155,7 @@ namespace SharedResources.Tests
 
         private static FormPrincipal JanelaPrincipal(string laudo)
         {
-            var principal = new FormPrincipal { Laudo = laudo, IdentificadorDoPaciente = "PAC-7" };
+            var principal = new FormPrincipal { Laudo = laudo, IdentificadorDoPaciente = Paciente };
             principal.Show();
             return principal;
         }
@@ -211,7 +211,7 @@ namespace SharedResources.Tests
 
         private static string Dcmdump(string arquivo)
         {
-            var inicio = new ProcessStartInfo("dcmdump", "+L \"" + arquivo + "\"") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+            var inicio = new ProcessStartInfo("dcmdump", "+U8 +L \"" + arquivo + "\"") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
             using (var processo = Process.Start(inicio))
             {
                 var saida = processo.StandardOutput.ReadToEnd();

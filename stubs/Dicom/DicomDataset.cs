@@ -26,8 +26,8 @@ namespace Dicom
             return this;
         }
 
-        /// <summary>A string value in the default character repertoire.</summary>
-        public DicomDataset Add(DicomTag tag, string value) => Add(new DicomElement(tag, Encoding.ASCII, value));
+        /// <summary>A string value in UTF-8, the character set that the program's datasets declare.</summary>
+        public DicomDataset Add(DicomTag tag, string value) => Add(new DicomElement(tag, Encoding.UTF8, value));
 
         public DicomDataset Add(DicomTag tag, DicomUID value) => Add(tag, value.UID);
 
