@@ -1,8 +1,9 @@
 /*
  * The program's own text editor. While it is empty and accepts an empty value (AceitaValorNulo) it
  * shows its NullText as a prompt; the prompt goes when the editor takes focus if
- * DeveApagarOConteudoAoDarFoco, else when something is typed. Enter moves to the next control
- * (EnterMoveNextControl); MeuEnabled enables the editor. The other properties are kept.
+ * DeveApagarOConteudoAoDarFoco, else when something is typed. Enter moves to the next control of
+ * the form's tab order, as Tab does (EnterMoveNextControl); MeuEnabled enables the editor. The
+ * other properties are kept.
  */
 using System.Drawing;
 using System.Windows.Forms;
@@ -90,7 +91,7 @@ namespace SharedResources
             if (EnterMoveNextControl && e.KeyCode == Keys.Enter)
             {
                 e.Handled = e.SuppressKeyPress = true;
-                Parent?.SelectNextControl(this, true, true, true, true);
+                FindForm()?.SelectNextControl(this, true, true, true, true);
                 return;
             }
             base.OnKeyDown(e);

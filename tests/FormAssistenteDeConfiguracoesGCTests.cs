@@ -114,5 +114,27 @@ namespace SharedResources.Tests
                 Assert.False(prompt.Visible);
             }
         }
+
+        [Fact]
+        public void EnterNoUltimoEditorDoGrupoVaiAoMesmoControleQueOTab()
+        {
+            using (var form = new FormAssistenteDeConfiguracoesGC())
+            {
+                form.Show();
+                var anterior = Tela.Campo<ZTextEdit>(form, "textBackupLicencasPastaArquivoAnterior");
+                anterior.Focus();
+                Tela.Chama(form, "ProcessTabKey", true);
+                var peloTab = Focado(form);
+                anterior.Focus();
+                Tela.Chama(anterior, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Same(peloTab, Focado(form));
+                Assert.NotSame(anterior.Parent, peloTab.Parent);
+            }
+        }
+
+        private static Control Focado(Control pai)
+        {
+            return pai.Focused ? pai : pai.Controls.Cast<Control>().Select(Focado).FirstOrDefault(c => c != null);
+        }
     }
 }
