@@ -31,8 +31,9 @@ namespace SharedResources
             this.labelTitulo.Text = "Versão instalada";
             this.labelTitulo.Font = new Font(this.Font, FontStyle.Bold);
             this.label1.Location = new Point(12, 40);
-            this.label1.Size = new Size(280, 20);
+            this.label1.AutoSize = true;
             this.ClientSize = new Size(304, 76);
+            this.AutoSize = true;
             this.Controls.Add(this.labelTitulo);
             this.Controls.Add(this.label1);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
