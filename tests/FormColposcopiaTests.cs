@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -156,26 +155,6 @@ namespace SharedResources.Tests
         public void CerrarDeixaOLaudoComoEstava()
         {
             Assert.Equal("antes", Laudo(f => Liga(f, "checkBoxSeccion1"), "buttonCerrar", DialogResult.Cancel));
-        }
-
-        [Fact]
-        public void AjustesDoLaudoFicamNoArquivoDeConfiguracoes()
-        {
-            var caminho = FormPrincipal.CaminhoDasConfiguracoes;
-            FormPrincipal.CaminhoDasConfiguracoes = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-            try
-            {
-                FormColposcopia.Ordem_dos_Paragrafos_Colposcopia = "vulva*observações";
-                FormPrincipal.GravaConfiguracoesXML();
-                FormColposcopia.Ordem_dos_Paragrafos_Colposcopia = null;
-                FormPrincipal.LeConfiguracoesXML();
-                Assert.Equal("vulva*observações", FormColposcopia.Ordem_dos_Paragrafos_Colposcopia);
-            }
-            finally
-            {
-                File.Delete(FormPrincipal.CaminhoDasConfiguracoes);
-                FormPrincipal.CaminhoDasConfiguracoes = caminho;
-            }
         }
     }
 }

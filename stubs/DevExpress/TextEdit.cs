@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors
             TextChanged += (s, e) => EditValueChanged?.Invoke(this, e);
         }
 
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public Repository.RepositoryItemTextEdit Properties { get; }
 
         public object EditValue

@@ -11,8 +11,6 @@ namespace Dicom
 
         public string UID { get; }
 
-        public override string ToString() => UID;
-
         public static readonly DicomUID BasicTextSRStorage = new DicomUID("1.2.840.10008.5.1.4.1.1.88.11");
         public static readonly DicomUID ExplicitVRLittleEndian = new DicomUID("1.2.840.10008.1.2.1");
     }
