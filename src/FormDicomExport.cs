@@ -366,7 +366,7 @@ namespace SharedResources
                 // TEXTO DO BLOCO
                 DicomDataset ContentSequenceMeasValue = new DicomDataset();
                 ContentSequenceMeasValue.Add(DicomTag.RelationshipType, "HAS OBS CONTEXT");
-                ContentSequenceMeasValue.Add(DicomTag.ValueType, "NUM");
+                ContentSequenceMeasValue.Add(DicomTag.ValueType, "TEXT");
                 ContentSequenceMeasValue.Add(DicomTag.ConceptNameCodeSequence, CreateCodeSequenceItem("7930-2", "LN", "Historical Information Narrative"));
 
 

@@ -71,6 +71,8 @@ namespace SharedResources.Tests
             Assert.Contains("=BasicTextSRStorage", dump);
             Assert.Contains("[" + Paciente + "]", dump);
             Assert.Contains("UT [" + Texto + "]", dump);
+            // An SR reader shows the findings text only when its item is declared as TEXT.
+            Assert.Contains("TEXT:(,,\"Historical Information Narrative\")=\"" + Texto + "\"", Dcmdump(arquivo, "dsrdump", "+U8 -q -Ec -Ee -Ph +Pl"));
         }
 
         [Fact]
@@ -209,9 +211,9 @@ namespace SharedResources.Tests
             throw new TimeoutException("storescp did not start listening.");
         }
 
-        private static string Dcmdump(string arquivo)
+        private static string Dcmdump(string arquivo, string programa = "dcmdump", string opcoes = "+U8 +L")
         {
-            var inicio = new ProcessStartInfo("dcmdump", "+U8 +L \"" + arquivo + "\"") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+            var inicio = new ProcessStartInfo(programa, opcoes + " \"" + arquivo + "\"") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
             using (var processo = Process.Start(inicio))
             {
                 var saida = processo.StandardOutput.ReadToEnd();
