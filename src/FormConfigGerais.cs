@@ -1271,7 +1271,7 @@ namespace SharedResources
         private bool _fechando, _MudancaNoPathPadraoConfirmada;
 
         /// <summary>
-        /// Stays null in the code shown. No component is added to it.
+        /// Stays null: no component is added to it.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Button bt_Cancela;

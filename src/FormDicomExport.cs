@@ -288,17 +288,14 @@ namespace SharedResources
         {
             try
             {
-                // This value becomes the SOP Instance UID, not the series UID. The series gets its
-                // own freshly generated UID further down, so each call yields a new instance and a
-                // new series.
-                string SeriesInstanceUID = TurSupportClass.GenerateUID();
+                string SOPInstanceUID = TurSupportClass.GenerateUID();
                 var ds = new DicomDataset();
 
                 ds.Add(DicomTag.SpecificCharacterSet, "ISO_IR 192");
                 ds.Add(DicomTag.InstanceCreationDate, $"{DateTime.Now:yyyyMMdd}");
                 ds.Add(DicomTag.InstanceCreationTime, $"{DateTime.Now:HHmmss}");
                 ds.Add(DicomTag.SOPClassUID, DicomUID.BasicTextSRStorage);
-                ds.Add(DicomTag.SOPInstanceUID, SeriesInstanceUID);
+                ds.Add(DicomTag.SOPInstanceUID, SOPInstanceUID);
                 // An empty or whitespace study date falls back to today. Study time gets no such
                 // default and may stay empty.
                 if (string.IsNullOrWhiteSpace(StudyDate))
@@ -314,8 +311,7 @@ namespace SharedResources
                 ds.Add(DicomTag.ReferringPhysicianName, ReferringPhysicianName);
                 // The patient name is built with explicit UTF-8 encoding, so accented characters
                 // are encoded as UTF-8.
-                DicomPersonName name = new DicomPersonName(DicomTag.PatientName, Encoding.UTF8, PatientName);
-                ds.Add(name);
+                ds.Add(new DicomPersonName(DicomTag.PatientName, Encoding.UTF8, PatientName));
                 ds.Add(DicomTag.PatientID, PatientID);
                 ds.Add(DicomTag.PatientBirthDate, PatientBirthDate);
                 ds.Add(DicomTag.PatientSex, PatientSex);
@@ -325,24 +321,20 @@ namespace SharedResources
                 ds.Add(DicomTag.SeriesNumber, "");
                 ds.Add(DicomTag.InstanceNumber, "");
                 ds.Add(DicomTag.ValueType, "CONTAINER"); // Obs.: CONTAINER must be upper-case
-                var ConceptNameCodeSequence = new DicomSequence(DicomTag.ConceptNameCodeSequence, CreateCodeSequenceItem("18748-4", "LN", "Diagnostic Imaging Report"));
-                ds.AddOrUpdate(ConceptNameCodeSequence);
+                ds.AddOrUpdate(new DicomSequence(DicomTag.ConceptNameCodeSequence, CreateCodeSequenceItem("18748-4", "LN", "Diagnostic Imaging Report")));
 
                 ds.Add(DicomTag.ContinuityOfContent, "SEPARATE"); // Obs.: SEPARATE must be upper-case
                 // Both procedure sequences are written with one empty item each rather than being
                 // left out.
-                var ReferencedPerformedProcedureStepSequence = new DicomSequence(DicomTag.ReferencedPerformedProcedureStepSequence, new List<DicomDataset>() { new DicomDataset() }.ToArray());
-                ds.AddOrUpdate(ReferencedPerformedProcedureStepSequence);
-                var PerformedProcedureCodeSequence = new DicomSequence(DicomTag.PerformedProcedureCodeSequence, new List<DicomDataset>() { new DicomDataset() }.ToArray());
-                ds.AddOrUpdate(PerformedProcedureCodeSequence);
+                ds.AddOrUpdate(new DicomSequence(DicomTag.ReferencedPerformedProcedureStepSequence, new DicomDataset()));
+                ds.AddOrUpdate(new DicomSequence(DicomTag.PerformedProcedureCodeSequence, new DicomDataset()));
                 // With the flag set to UNVERIFIED, the dataset carries no verifying observer
                 // details.
                 ds.Add(DicomTag.CompletionFlag, "PARTIAL");
                 ds.Add(DicomTag.VerificationFlag, "UNVERIFIED");
                 // Template identifier 125000 under the DCM scheme is recorded as the content
                 // template of the document.
-                var ContentTemplateSequence = new DicomSequence(DicomTag.ContentTemplateSequence, CreateTemplateSequenceItem("125000", "DCM"));
-                ds.AddOrUpdate(ContentTemplateSequence);
+                ds.AddOrUpdate(new DicomSequence(DicomTag.ContentTemplateSequence, CreateTemplateSequenceItem("125000", "DCM")));
 
                 // FINDINGS
                 # region ConteudoSequence
@@ -364,20 +356,17 @@ namespace SharedResources
                 ContentSequence_2.Add(DicomTag.ConceptNameCodeSequence, CreateCodeSequenceItem("121075", "DCM", "Findings"));
 
                 // TEXTO DO BLOCO
-                DicomDataset ContentSequenceMeasValue = new DicomDataset();
-                ContentSequenceMeasValue.Add(DicomTag.RelationshipType, "HAS OBS CONTEXT");
-                ContentSequenceMeasValue.Add(DicomTag.ValueType, "TEXT");
-                ContentSequenceMeasValue.Add(DicomTag.ConceptNameCodeSequence, CreateCodeSequenceItem("7930-2", "LN", "Historical Information Narrative"));
+                DicomDataset ContentSequenceNarrative = new DicomDataset();
+                ContentSequenceNarrative.Add(DicomTag.RelationshipType, "HAS OBS CONTEXT");
+                ContentSequenceNarrative.Add(DicomTag.ValueType, "TEXT");
+                ContentSequenceNarrative.Add(DicomTag.ConceptNameCodeSequence, CreateCodeSequenceItem("7930-2", "LN", "Historical Information Narrative"));
 
 
                 // The findings text goes into an Unlimited Text element with UTF-8 encoding, so
                 // long reports with accented characters fit in one value.
-                DicomUnlimitedText utRF = new DicomUnlimitedText(DicomTag.TextValue, Encoding.UTF8, ReportFindings);
+                ContentSequenceNarrative.Add(new DicomUnlimitedText(DicomTag.TextValue, Encoding.UTF8, ReportFindings));
 
-
-                ContentSequenceMeasValue.Add(utRF);
-
-                ContentSequence_2.Add(DicomTag.ContentSequence, ContentSequenceMeasValue);
+                ContentSequence_2.Add(DicomTag.ContentSequence, ContentSequenceNarrative);
 
 
                 // Item order here sets the order of the children under the root container.
